@@ -12,10 +12,14 @@ namespace winRateCalc
                 Console.Clear();
                 Console.WriteLine("Enter your wins and losses separated by a space or x to exit:");
                 string input = Console.ReadLine();
-                if (input != "x")
+                if (input != "x" && input != null)
                 {
-                    string[] set = input.Split(' ');
-                    Console.WriteLine("\nYour winrate is " + calc(Convert.ToDouble(set[0]), Convert.ToDouble(set[1])));
+                    string[] set = input.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                    double wins, losses;
+                    if (set.Length > 1 && double.TryParse(set[0], out wins) && double.TryParse(set[1], out losses))
+                        Console.WriteLine("\nYour winrate is " + calc(wins, losses));
+                    else
+                        Console.WriteLine("\nPlease enter two numbers separated by a space.");
                     // Holds the result on screen until Enter, since the next pass clears the
                     // console.
                     Console.ReadLine();
